@@ -76,4 +76,114 @@ namespace HuaXiaHongTuSaveSoft
         public static string Revised_Color { get => revised_Color; set => revised_Color = value; }//势力边框颜色
         public static string Revised_Famous { get => revised_Famous; set => revised_Famous = value; }//声望
     }
+
+    /// <summary>
+    /// 武将数据修改模块——变量
+    /// </summary>
+    class HeroValue
+    {
+        private static string original_Name3;//称号
+        private static string original_BirthRound;//出生时间
+        private static string original_DeathRound;//死亡时间
+        private static string original_Sex;//性别
+        private static string original_Place;//出生地
+        private static string original_InfluenceID;//所属势力
+        private static string original_Control;//统率
+        private static string original_Power;//武艺
+        private static string original_Intelligence;//智谋
+        private static string original_Knowledge;//学识
+        private static string original_Credit;//信用
+        private static string original_Honor;//忠诚
+        private static string original_Income;//收入
+        private static string original_Friendly;//相性
+        private static string original_ArmyCount;//领兵
+        private static string original_BuBing;//步兵
+        private static string original_QiBing;//骑兵
+        private static string original_GongNu;//弓弩
+        private static string original_QiShe;//骑射
+        private static string original_ShuiBing;//水兵
+        private static string original_GongCheng;//攻城
+        private static string original_MouLue;//谋略
+        private static string original_GongYi;//工艺
+        private static string original_Introduction;//简介
+        private static string original_Position;//所在地
+
+        private static string revised_Name3;//称号
+        private static string revised_BirthRound;//出生时间
+        private static string revised_DeathRound;//死亡时间
+        private static string revised_Sex;//性别
+        private static string revised_Place;//出生地
+        private static string revised_InfluenceID;//所属势力
+        private static string revised_Control;//统率
+        private static string revised_Power;//武艺
+        private static string revised_Intelligence;//智谋
+        private static string revised_Knowledge;//学识
+        private static string revised_Credit;//信用
+        private static string revised_Honor;//忠诚
+        private static string revised_Income;//收入
+        private static string revised_Friendly;//相性
+        private static string revised_ArmyCount;//领兵
+        private static string revised_BuBing;//步兵
+        private static string revised_QiBing;//骑兵
+        private static string revised_GongNu;//弓弩
+        private static string revised_QiShe;//骑射
+        private static string revised_ShuiBing;//水兵
+        private static string revised_GongCheng;//攻城
+        private static string revised_MouLue;//谋略
+        private static string revised_GongYi;//工艺
+        private static string revised_Introduction;//简介
+        private static string revised_Position;//所在地
+
+        public static string Original_Name3 { get => original_Name3; set => original_Name3 = value; }//称号
+        public static string Original_BirthRound { get => original_BirthRound; set => original_BirthRound = value; }//出生时间
+        public static string Original_DeathRound { get => original_DeathRound; set => original_DeathRound = value; }//死亡时间
+        public static string Original_Sex { get => original_Sex; set => original_Sex = value; }//性别
+        public static string Original_Place { get => original_Place; set => original_Place = value; }//出生地
+        public static string Original_InfluenceID { get => original_InfluenceID; set => original_InfluenceID = value; }//所属势力
+        public static string Original_Control { get => original_Control; set => original_Control = value; }//统率
+        public static string Original_Power { get => original_Power; set => original_Power = value; }//武艺
+        public static string Original_Intelligence { get => original_Intelligence; set => original_Intelligence = value; }//智谋
+        public static string Original_Knowledge { get => original_Knowledge; set => original_Knowledge = value; }//学识
+        public static string Original_Credit { get => original_Credit; set => original_Credit = value; }//信用
+        public static string Original_Honor { get => original_Honor; set => original_Honor = value; }//忠诚
+        public static string Original_Income { get => original_Income; set => original_Income = value; }//收入
+        public static string Original_Friendly { get => original_Friendly; set => original_Friendly = value; }//相性
+        public static string Original_ArmyCount { get => original_ArmyCount; set => original_ArmyCount = value; }//领兵
+        public static string Original_BuBing { get => original_BuBing; set => original_BuBing = value; }//步兵
+        public static string Original_QiBing { get => original_QiBing; set => original_QiBing = value; }//骑兵
+        public static string Original_GongNu { get => original_GongNu; set => original_GongNu = value; }//弓弩
+        public static string Original_QiShe { get => original_QiShe; set => original_QiShe = value; }//骑射
+        public static string Original_ShuiBing { get => original_ShuiBing; set => original_ShuiBing = value; }//水兵
+        public static string Original_GongCheng { get => original_GongCheng; set => original_GongCheng = value; }//攻城
+        public static string Original_MouLue { get => original_MouLue; set => original_MouLue = value; }//谋略
+        public static string Original_GongYi { get => original_GongYi; set => original_GongYi = value; }//工艺
+        public static string Original_Introduction { get => original_Introduction; set => original_Introduction = value; }//简介
+        public static string Original_Position { get => original_Position; set => original_Position = value; }//所在地
+
+        public static string Revised_Name3 { get => revised_Name3; set => revised_Name3 = value; }//称号
+        public static string Revised_BirthRound { get => revised_BirthRound; set => revised_BirthRound = value; }//出生时间
+        public static string Revised_DeathRound { get => revised_DeathRound; set => revised_DeathRound = value; }//死亡时间
+        public static string Revised_Sex { get => revised_Sex; set => revised_Sex = value; }//性别
+        public static string Revised_Place { get => revised_Place; set => revised_Place = value; }//出生地
+        public static string Revised_InfluenceID { get => revised_InfluenceID; set => revised_InfluenceID = value; }//所属势力
+        public static string Revised_Control { get => revised_Control; set => revised_Control = value; }//统率
+        public static string Revised_Power { get => revised_Power; set => revised_Power = value; }//武艺
+        public static string Revised_Intelligence { get => revised_Intelligence; set => revised_Intelligence = value; }//智谋
+        public static string Revised_Knowledge { get => revised_Knowledge; set => revised_Knowledge = value; }//学识
+        public static string Revised_Credit { get => revised_Credit; set => revised_Credit = value; }//信用
+        public static string Revised_Honor { get => revised_Honor; set => revised_Honor = value; }//忠诚
+        public static string Revised_Income { get => revised_Income; set => revised_Income = value; }//收入
+        public static string Revised_Friendly { get => revised_Friendly; set => revised_Friendly = value; }//相性
+        public static string Revised_ArmyCount { get => revised_ArmyCount; set => revised_ArmyCount = value; }//领兵
+        public static string Revised_BuBing { get => revised_BuBing; set => revised_BuBing = value; }//步兵
+        public static string Revised_QiBing { get => revised_QiBing; set => revised_QiBing = value; }//骑兵
+        public static string Revised_GongNu { get => revised_GongNu; set => revised_GongNu = value; }//弓弩
+        public static string Revised_QiShe { get => revised_QiShe; set => revised_QiShe = value; }//骑射
+        public static string Revised_ShuiBing { get => revised_ShuiBing; set => revised_ShuiBing = value; }//水兵
+        public static string Revised_GongCheng { get => revised_GongCheng; set => revised_GongCheng = value; }//攻城
+        public static string Revised_MouLue { get => revised_MouLue; set => revised_MouLue = value; }//谋略
+        public static string Revised_GongYi { get => revised_GongYi; set => revised_GongYi = value; }//工艺
+        public static string Revised_Introduction { get => revised_Introduction; set => revised_Introduction = value; }//简介
+        public static string Revised_Position { get => revised_Position; set => revised_Position = value; }//所在地
+    }
 }

@@ -1,0 +1,188 @@
+namespace HuaXiaHongTuSaveSoft
+{
+    partial class MainForm
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.btn_Open = new System.Windows.Forms.Button();
+            this.label_City = new System.Windows.Forms.Label();
+            this.cb_City = new System.Windows.Forms.ComboBox();
+            this.btn_City = new System.Windows.Forms.Button();
+            this.label_Hero = new System.Windows.Forms.Label();
+            this.cb_Hero = new System.Windows.Forms.ComboBox();
+            this.btn_Hero = new System.Windows.Forms.Button();
+            this.label_Influence = new System.Windows.Forms.Label();
+            this.cb_Influence = new System.Windows.Forms.ComboBox();
+            this.btn_Influence = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // btn_Open
+            // 
+            this.btn_Open.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_Open.Location = new System.Drawing.Point(22, 18);
+            this.btn_Open.Name = "btn_Open";
+            this.btn_Open.Size = new System.Drawing.Size(100, 32);
+            this.btn_Open.TabIndex = 0;
+            this.btn_Open.Text = "打开存档";
+            this.btn_Open.UseVisualStyleBackColor = true;
+            this.btn_Open.Click += new System.EventHandler(this.btn_Open_Click);
+            // 
+            // label_City
+            // 
+            this.label_City.AutoSize = true;
+            this.label_City.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_City.Location = new System.Drawing.Point(18, 73);
+            this.label_City.Name = "label_City";
+            this.label_City.Size = new System.Drawing.Size(54, 20);
+            this.label_City.TabIndex = 1;
+            this.label_City.Text = "城市：";
+            // 
+            // cb_City
+            // 
+            this.cb_City.BackColor = System.Drawing.Color.White;
+            this.cb_City.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_City.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cb_City.FormattingEnabled = true;
+            this.cb_City.Location = new System.Drawing.Point(78, 70);
+            this.cb_City.Name = "cb_City";
+            this.cb_City.Size = new System.Drawing.Size(200, 28);
+            this.cb_City.TabIndex = 2;
+            // 
+            // btn_City
+            // 
+            this.btn_City.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_City.Location = new System.Drawing.Point(290, 68);
+            this.btn_City.Name = "btn_City";
+            this.btn_City.Size = new System.Drawing.Size(100, 32);
+            this.btn_City.TabIndex = 3;
+            this.btn_City.Text = "修改城市";
+            this.btn_City.UseVisualStyleBackColor = true;
+            // 
+            // label_Hero
+            // 
+            this.label_Hero.AutoSize = true;
+            this.label_Hero.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_Hero.Location = new System.Drawing.Point(18, 118);
+            this.label_Hero.Name = "label_Hero";
+            this.label_Hero.Size = new System.Drawing.Size(54, 20);
+            this.label_Hero.TabIndex = 4;
+            this.label_Hero.Text = "英雄：";
+            // 
+            // cb_Hero
+            // 
+            this.cb_Hero.BackColor = System.Drawing.Color.White;
+            this.cb_Hero.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_Hero.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cb_Hero.FormattingEnabled = true;
+            this.cb_Hero.Location = new System.Drawing.Point(78, 115);
+            this.cb_Hero.Name = "cb_Hero";
+            this.cb_Hero.Size = new System.Drawing.Size(200, 28);
+            this.cb_Hero.TabIndex = 5;
+            // 
+            // btn_Hero
+            // 
+            this.btn_Hero.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_Hero.Location = new System.Drawing.Point(290, 113);
+            this.btn_Hero.Name = "btn_Hero";
+            this.btn_Hero.Size = new System.Drawing.Size(100, 32);
+            this.btn_Hero.TabIndex = 6;
+            this.btn_Hero.Text = "修改英雄";
+            this.btn_Hero.UseVisualStyleBackColor = true;
+            // 
+            // label_Influence
+            // 
+            this.label_Influence.AutoSize = true;
+            this.label_Influence.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_Influence.Location = new System.Drawing.Point(18, 163);
+            this.label_Influence.Name = "label_Influence";
+            this.label_Influence.Size = new System.Drawing.Size(54, 20);
+            this.label_Influence.TabIndex = 7;
+            this.label_Influence.Text = "势力：";
+            // 
+            // cb_Influence
+            // 
+            this.cb_Influence.BackColor = System.Drawing.Color.White;
+            this.cb_Influence.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_Influence.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cb_Influence.FormattingEnabled = true;
+            this.cb_Influence.Location = new System.Drawing.Point(78, 160);
+            this.cb_Influence.Name = "cb_Influence";
+            this.cb_Influence.Size = new System.Drawing.Size(200, 28);
+            this.cb_Influence.TabIndex = 8;
+            // 
+            // btn_Influence
+            // 
+            this.btn_Influence.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_Influence.Location = new System.Drawing.Point(290, 158);
+            this.btn_Influence.Name = "btn_Influence";
+            this.btn_Influence.Size = new System.Drawing.Size(100, 32);
+            this.btn_Influence.TabIndex = 9;
+            this.btn_Influence.Text = "修改势力";
+            this.btn_Influence.UseVisualStyleBackColor = true;
+            // 
+            // MainForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(412, 214);
+            this.Controls.Add(this.btn_Influence);
+            this.Controls.Add(this.cb_Influence);
+            this.Controls.Add(this.label_Influence);
+            this.Controls.Add(this.btn_Hero);
+            this.Controls.Add(this.cb_Hero);
+            this.Controls.Add(this.label_Hero);
+            this.Controls.Add(this.btn_City);
+            this.Controls.Add(this.cb_City);
+            this.Controls.Add(this.label_City);
+            this.Controls.Add(this.btn_Open);
+            this.Font = new System.Drawing.Font("微软雅黑", 9F);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.MaximizeBox = false;
+            this.Name = "MainForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "存档修改器";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button btn_Open;
+        private System.Windows.Forms.Label label_City;
+        private System.Windows.Forms.ComboBox cb_City;
+        private System.Windows.Forms.Button btn_City;
+        private System.Windows.Forms.Label label_Hero;
+        private System.Windows.Forms.ComboBox cb_Hero;
+        private System.Windows.Forms.Button btn_Hero;
+        private System.Windows.Forms.Label label_Influence;
+        private System.Windows.Forms.ComboBox cb_Influence;
+        private System.Windows.Forms.Button btn_Influence;
+    }
+}
