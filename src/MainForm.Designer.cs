@@ -81,6 +81,7 @@ namespace HuaXiaHongTuSaveSoft
             this.btn_City.TabIndex = 3;
             this.btn_City.Text = "修改城市";
             this.btn_City.UseVisualStyleBackColor = true;
+            this.btn_City.Click += new System.EventHandler(this.btn_City_Click);
             // 
             // label_Hero
             // 

@@ -46,6 +46,68 @@ namespace HuaXiaHongTuSaveSoft
         }
 
         /// <summary>
+        /// 修改城市
+        /// </summary>
+        private void btn_City_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string id = SelectedID(cb_City);
+                ReadRows("Select * From city where ID= @ID", id, reader =>
+                {
+                    CityValue.Original_Name = reader["Name"].ToString();
+                    CityValue.Original_Introduction = reader["Introduction"].ToString();
+                    CityValue.Original_InfluenceID = reader["InfluenceID"].ToString();
+                    CityValue.Original_LeaderID = reader["LeaderID"].ToString();
+                    CityValue.Original_Area = reader["Area"].ToString();
+                    CityValue.Original_People = reader["People"].ToString();
+                    CityValue.Original_Tax = reader["Tax"].ToString();
+                    CityValue.Original_NormalSoldier = reader["NormalSoldier"].ToString();
+                    CityValue.Original_HurtSoldier = reader["HurtSoldier"].ToString();
+                    CityValue.Original_ArmyCount = reader["ArmyCount"].ToString();
+                    CityValue.Original_NongGeng = reader["NongGeng"].ToString();
+                    CityValue.Original_GongYi = reader["GongYi"].ToString();
+                    CityValue.Original_JunShi = reader["JunShi"].ToString();
+                    CityValue.Original_WuQi = reader["WuQi"].ToString();
+                    CityValue.Original_YiShu = reader["YiShu"].ToString();
+                    CityValue.Original_JianZhu = reader["JianZhu"].ToString();
+                    CityValue.Original_XueShu = reader["XueShu"].ToString();
+                    CityValue.Original_ZongJiao = reader["ZongJiao"].ToString();
+                    CityValue.Original_XuMu = reader["XuMu"].ToString();
+                    CityValue.Original_KaiHua = reader["KaiHua"].ToString();
+                    CityValue.Original_HangHai = reader["HangHai"].ToString();
+                    CityValue.Original_YiXue = reader["YiXue"].ToString();
+                    CityValue.Original_MinZhong = reader["MinZhong"].ToString();
+                    CityValue.Original_NongYe = reader["NongYe"].ToString();
+                    CityValue.Original_GongYe = reader["GongYe"].ToString();
+                    CityValue.Original_Shangye = reader["ShangYe"].ToString();
+                    CityValue.Original_ChengFang = reader["ChengFang"].ToString();
+                    CityValue.Original_ZhiAn = reader["ZhiAn"].ToString();
+                    CityValue.Original_MinSheng = reader["MinSheng"].ToString();
+                    CityValue.Original_ShengYu = reader["ShengYu"].ToString();
+                });
+                //每项修改写入该城市的对应列
+                CityForm.DelTest city(string column) => value => UpdateValue("city", column, id, value);
+                using (CityForm form = new CityForm(city("Name"), city("Introduction"), city("InfluenceID"), city("LeaderID"), city("Area"), city("People"), city("Tax"), city("NormalSoldier"), city("HurtSoldier"), city("ArmyCount"), city("NongGeng"), city("GongYi"), city("JunShi"), city("WuQi"), city("YiShu"), city("JianZhu"), city("XueShu"), city("ZongJiao"), city("XuMu"), city("KaiHua"), city("HangHai"), city("YiXue"), city("MinZhong"), city("NongYe"), city("GongYe"), city("ShangYe"), city("ChengFang"), city("ZhiAn"), city("MinSheng"), city("ShengYu")))
+                {
+                    form.ShowDialog(this);
+                }
+                FillLists();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// 列表中选中项的ID，项为“ID:名字”
+        /// </summary>
+        private static string SelectedID(ComboBox comboBox)
+        {
+            return comboBox.Text.Split(':')[0];
+        }
+
+        /// <summary>
         /// 填充城市、英雄、势力列表，项为“ID:名字”
         /// </summary>
         private void FillLists()
@@ -95,6 +157,29 @@ namespace HuaXiaHongTuSaveSoft
                             read(reader);
                         }
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 修改存档中一行的一列
+        /// </summary>
+        /// <param name="table">表名</param>
+        /// <param name="column">列名</param>
+        /// <param name="id">行的ID</param>
+        /// <param name="value">新值</param>
+        private static void UpdateValue(string table, string column, string id, string value)
+        {
+            string sqliteConnectionString = @"Data Source= " + Config.ModFilePath + ";" + "Pooling=true;FailIfMissing=false";
+            using (SQLiteConnection connection = new SQLiteConnection(sqliteConnectionString))
+            {
+                connection.Open();
+                using (SQLiteCommand command = connection.CreateCommand())
+                {
+                    command.CommandText = "Update " + table + " Set " + column + "= @Value where ID= @ID";//sql语句
+                    command.Parameters.AddWithValue("@Value", value);
+                    command.Parameters.AddWithValue("@ID", id);
+                    command.ExecuteNonQuery();
                 }
             }
         }

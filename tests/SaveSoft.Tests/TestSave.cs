@@ -2,6 +2,7 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,6 +51,42 @@ namespace HuaXiaHongTuSaveSoft.Tests
         public static string[] Items(Control form, string name)
         {
             return Find<ComboBox>(form, name).Items.Cast<object>().Select(item => item.ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// 打开一个已显示的主界面，并打开存档
+        /// </summary>
+        public static MainForm Open(string path)
+        {
+            var main = new MainForm();
+            main.Show();
+            main.OpenSave(path);
+            return main;
+        }
+
+        /// <summary>
+        /// 点击按钮，在它打开的模态对话框里执行操作
+        /// </summary>
+        public static void OnDialog<T>(Button opener, Action<T> act) where T : Form
+        {
+            ExceptionDispatchInfo error = null;
+            bool shown = false;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (dialog == null) return;
+                    timer.Stop();
+                    shown = true;
+                    try { act(dialog); } catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
+                    if (dialog.Visible) dialog.Close();
+                };
+                timer.Start();
+                opener.PerformClick();
+            }
+            error?.Throw();
+            Assert.True(shown, typeof(T).Name + " was not shown");
         }
     }
 }
