@@ -113,6 +113,7 @@ namespace HuaXiaHongTuSaveSoft
             this.btn_Hero.TabIndex = 6;
             this.btn_Hero.Text = "修改英雄";
             this.btn_Hero.UseVisualStyleBackColor = true;
+            this.btn_Hero.Click += new System.EventHandler(this.btn_Hero_Click);
             // 
             // label_Influence
             // 

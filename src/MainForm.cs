@@ -100,6 +100,55 @@ namespace HuaXiaHongTuSaveSoft
         }
 
         /// <summary>
+        /// 修改英雄
+        /// </summary>
+        private void btn_Hero_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string id = SelectedID(cb_Hero);
+                ReadRows("Select * From hero where ID= @ID", id, reader =>
+                {
+                    HeroValue.Original_Name3 = reader["Name3"].ToString();
+                    HeroValue.Original_BirthRound = reader["BirthRound"].ToString();
+                    HeroValue.Original_DeathRound = reader["DeathRound"].ToString();
+                    HeroValue.Original_Sex = reader["Sex"].ToString();
+                    HeroValue.Original_Place = reader["Place"].ToString();
+                    HeroValue.Original_InfluenceID = reader["InfluenceID"].ToString();
+                    HeroValue.Original_Control = reader["Control"].ToString();
+                    HeroValue.Original_Power = reader["Power"].ToString();
+                    HeroValue.Original_Intelligence = reader["Intelligence"].ToString();
+                    HeroValue.Original_Knowledge = reader["Knowledge"].ToString();
+                    HeroValue.Original_Credit = reader["Credit"].ToString();
+                    HeroValue.Original_Honor = reader["Honor"].ToString();
+                    HeroValue.Original_Income = reader["Income"].ToString();
+                    HeroValue.Original_Friendly = reader["Friendly"].ToString();
+                    HeroValue.Original_ArmyCount = reader["ArmyCount"].ToString();
+                    HeroValue.Original_BuBing = reader["BuBing"].ToString();
+                    HeroValue.Original_QiBing = reader["QiBing"].ToString();
+                    HeroValue.Original_GongNu = reader["GongNu"].ToString();
+                    HeroValue.Original_QiShe = reader["QiShe"].ToString();
+                    HeroValue.Original_ShuiBing = reader["ShuiBing"].ToString();
+                    HeroValue.Original_GongCheng = reader["GongCheng"].ToString();
+                    HeroValue.Original_MouLue = reader["MouLue"].ToString();
+                    HeroValue.Original_GongYi = reader["GongYi"].ToString();
+                    HeroValue.Original_Introduction = reader["Introduction"].ToString();
+                    HeroValue.Original_Position = reader["Position"].ToString();
+                });
+                //每项修改写入该英雄的对应列
+                HeroForm.DelTest hero(string column) => value => UpdateValue("hero", column, id, value);
+                using (HeroForm form = new HeroForm(hero("Name3"), hero("BirthRound"), hero("DeathRound"), hero("Sex"), hero("Place"), hero("InfluenceID"), hero("Control"), hero("Power"), hero("Intelligence"), hero("Knowledge"), hero("Credit"), hero("Honor"), hero("Income"), hero("Friendly"), hero("ArmyCount"), hero("BuBing"), hero("QiBing"), hero("GongNu"), hero("QiShe"), hero("ShuiBing"), hero("GongCheng"), hero("MouLue"), hero("GongYi"), hero("Introduction"), hero("Position")))
+                {
+                    form.ShowDialog(this);
+                }
+                FillLists();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
         /// 列表中选中项的ID，项为“ID:名字”
         /// </summary>
         private static string SelectedID(ComboBox comboBox)
