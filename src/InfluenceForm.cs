@@ -59,7 +59,7 @@ namespace HuaXiaHongTuSaveSoft {
         if (InfluenceValue.Original_Counsellor != "0") {
           Leader_CounsellorData(); //君主和军师使用一样的数据，只是显示方式不同而已。
         } else {
-          cb_Influence_Counsellor.Items.Add("无"); //没有军师给空
+          cb_Influence_Counsellor.Items.Insert(0, "无"); //没有军师给空
           cb_Influence_Counsellor.SelectedIndex = 0;
         }
 

@@ -145,6 +145,7 @@ namespace HuaXiaHongTuSaveSoft
             this.btn_Influence.TabIndex = 9;
             this.btn_Influence.Text = "修改势力";
             this.btn_Influence.UseVisualStyleBackColor = true;
+            this.btn_Influence.Click += new System.EventHandler(this.btn_Influence_Click);
             // 
             // MainForm
             // 

@@ -149,6 +149,37 @@ namespace HuaXiaHongTuSaveSoft
         }
 
         /// <summary>
+        /// 修改势力
+        /// </summary>
+        private void btn_Influence_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string id = SelectedID(cb_Influence);
+                ReadRows("Select * From Influence where ID= @ID", id, reader =>
+                {
+                    InfluenceValue.Original_LeaderName = reader["LeaderName"].ToString();
+                    InfluenceValue.Original_Counsellor = reader["Counsellor"].ToString();
+                    InfluenceValue.Original_Money = reader["Money"].ToString();
+                    InfluenceValue.Original_Food = reader["Food"].ToString();
+                    InfluenceValue.Original_TextColor = reader["TextColor"].ToString();
+                    InfluenceValue.Original_Color = reader["Color"].ToString();
+                    InfluenceValue.Original_Famous = reader["Famous"].ToString();
+                });
+                //每项修改写入该势力的对应列
+                InfluenceForm.DelTest influence(string column) => value => UpdateValue("Influence", column, id, value);
+                using (InfluenceForm form = new InfluenceForm(influence("LeaderName"), influence("Counsellor"), influence("Money"), influence("Food"), influence("TextColor"), influence("Color"), influence("Famous")))
+                {
+                    form.ShowDialog(this);
+                }
+                FillLists();
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
         /// 列表中选中项的ID，项为“ID:名字”
         /// </summary>
         private static string SelectedID(ComboBox comboBox)
