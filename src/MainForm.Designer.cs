@@ -38,6 +38,13 @@ namespace HuaXiaHongTuSaveSoft
             this.label_Influence = new System.Windows.Forms.Label();
             this.cb_Influence = new System.Windows.Forms.ComboBox();
             this.btn_Influence = new System.Windows.Forms.Button();
+            this.label_StoryName = new System.Windows.Forms.Label();
+            this.tb_StoryName = new System.Windows.Forms.TextBox();
+            this.label_GameRound = new System.Windows.Forms.Label();
+            this.tb_GameRound = new System.Windows.Forms.TextBox();
+            this.label_SaveTime = new System.Windows.Forms.Label();
+            this.tb_SaveTime = new System.Windows.Forms.TextBox();
+            this.btn_Save = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // btn_Open
@@ -147,12 +154,84 @@ namespace HuaXiaHongTuSaveSoft
             this.btn_Influence.UseVisualStyleBackColor = true;
             this.btn_Influence.Click += new System.EventHandler(this.btn_Influence_Click);
             // 
+            // label_StoryName
+            // 
+            this.label_StoryName.AutoSize = true;
+            this.label_StoryName.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_StoryName.Location = new System.Drawing.Point(18, 218);
+            this.label_StoryName.Name = "label_StoryName";
+            this.label_StoryName.Size = new System.Drawing.Size(90, 20);
+            this.label_StoryName.TabIndex = 10;
+            this.label_StoryName.Text = "剧本名称：";
+            // 
+            // tb_StoryName
+            // 
+            this.tb_StoryName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tb_StoryName.Location = new System.Drawing.Point(108, 216);
+            this.tb_StoryName.Name = "tb_StoryName";
+            this.tb_StoryName.Size = new System.Drawing.Size(282, 27);
+            this.tb_StoryName.TabIndex = 11;
+            // 
+            // label_GameRound
+            // 
+            this.label_GameRound.AutoSize = true;
+            this.label_GameRound.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_GameRound.Location = new System.Drawing.Point(18, 258);
+            this.label_GameRound.Name = "label_GameRound";
+            this.label_GameRound.Size = new System.Drawing.Size(54, 20);
+            this.label_GameRound.TabIndex = 12;
+            this.label_GameRound.Text = "天数：";
+            // 
+            // tb_GameRound
+            // 
+            this.tb_GameRound.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tb_GameRound.Location = new System.Drawing.Point(108, 256);
+            this.tb_GameRound.Name = "tb_GameRound";
+            this.tb_GameRound.Size = new System.Drawing.Size(282, 27);
+            this.tb_GameRound.TabIndex = 13;
+            // 
+            // label_SaveTime
+            // 
+            this.label_SaveTime.AutoSize = true;
+            this.label_SaveTime.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_SaveTime.Location = new System.Drawing.Point(18, 298);
+            this.label_SaveTime.Name = "label_SaveTime";
+            this.label_SaveTime.Size = new System.Drawing.Size(90, 20);
+            this.label_SaveTime.TabIndex = 14;
+            this.label_SaveTime.Text = "存档时间：";
+            // 
+            // tb_SaveTime
+            // 
+            this.tb_SaveTime.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tb_SaveTime.Location = new System.Drawing.Point(108, 296);
+            this.tb_SaveTime.Name = "tb_SaveTime";
+            this.tb_SaveTime.Size = new System.Drawing.Size(282, 27);
+            this.tb_SaveTime.TabIndex = 15;
+            // 
+            // btn_Save
+            // 
+            this.btn_Save.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_Save.Location = new System.Drawing.Point(290, 340);
+            this.btn_Save.Name = "btn_Save";
+            this.btn_Save.Size = new System.Drawing.Size(100, 32);
+            this.btn_Save.TabIndex = 16;
+            this.btn_Save.Text = "保存";
+            this.btn_Save.UseVisualStyleBackColor = true;
+            this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(412, 214);
+            this.ClientSize = new System.Drawing.Size(412, 390);
+            this.Controls.Add(this.btn_Save);
+            this.Controls.Add(this.tb_SaveTime);
+            this.Controls.Add(this.label_SaveTime);
+            this.Controls.Add(this.tb_GameRound);
+            this.Controls.Add(this.label_GameRound);
+            this.Controls.Add(this.tb_StoryName);
+            this.Controls.Add(this.label_StoryName);
             this.Controls.Add(this.btn_Influence);
             this.Controls.Add(this.cb_Influence);
             this.Controls.Add(this.label_Influence);
@@ -187,5 +266,12 @@ namespace HuaXiaHongTuSaveSoft
         private System.Windows.Forms.Label label_Influence;
         private System.Windows.Forms.ComboBox cb_Influence;
         private System.Windows.Forms.Button btn_Influence;
+        private System.Windows.Forms.Label label_StoryName;
+        private System.Windows.Forms.TextBox tb_StoryName;
+        private System.Windows.Forms.Label label_GameRound;
+        private System.Windows.Forms.TextBox tb_GameRound;
+        private System.Windows.Forms.Label label_SaveTime;
+        private System.Windows.Forms.TextBox tb_SaveTime;
+        private System.Windows.Forms.Button btn_Save;
     }
 }

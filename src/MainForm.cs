@@ -36,13 +36,51 @@ namespace HuaXiaHongTuSaveSoft
         }
 
         /// <summary>
-        /// 打开存档并填充城市、英雄、势力列表
+        /// 打开存档，填充城市、英雄、势力列表和剧本信息
         /// </summary>
         /// <param name="path">存档路径</param>
         internal void OpenSave(string path)
         {
             Config.ModFilePath = path;
             FillLists();
+            ReadRows("Select * From info", null, reader =>
+            {
+                ModValue.Original_StoryName = reader["StoryName"].ToString();
+                ModValue.Original_GameRound = reader["GameRound"].ToString();
+                ModValue.Original_SaveTime = reader["SaveTime"].ToString();
+            });
+            tb_StoryName.Text = ModValue.Original_StoryName;
+            tb_GameRound.Text = (int.Parse(ModValue.Original_GameRound) / 36).ToString();//游戏显示的天数
+            tb_SaveTime.Text = ModValue.Original_SaveTime;
+        }
+
+        /// <summary>
+        /// 保存剧本名称、天数、存档时间
+        /// </summary>
+        private void btn_Save_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ModValue.Revised_StoryName = tb_StoryName.Text;
+                ModValue.Revised_GameRound = tb_GameRound.Text;
+                ModValue.Revised_SaveTime = tb_SaveTime.Text;
+                string sqliteConnectionString = @"Data Source= " + Config.ModFilePath + ";" + "Pooling=true;FailIfMissing=false";
+                using (SQLiteConnection connection = new SQLiteConnection(sqliteConnectionString))
+                {
+                    connection.Open();
+                    using (SQLiteCommand command = connection.CreateCommand())
+                    {
+                        command.CommandText = "Update info Set StoryName= @StoryName,GameRound= @GameRound,SaveTime= @SaveTime";//sql语句
+                        command.Parameters.AddWithValue("@StoryName", ModValue.Revised_StoryName);
+                        command.Parameters.AddWithValue("@GameRound", ModValue.Revised_GameRound);//天数*36，天数不是数字时不保存
+                        command.Parameters.AddWithValue("@SaveTime", ModValue.Revised_SaveTime);
+                        command.ExecuteNonQuery();
+                    }
+                }
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
