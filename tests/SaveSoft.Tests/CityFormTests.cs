@@ -9,7 +9,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
         public void EditingACityWritesItsRow()
         {
             string save = TestSave.Create();
-            string others = TestSave.Query(save, "Select group_concat(Name||Tax||InfluenceID||LeaderID) From city where ID<>2");
+            string others = TestSave.Query(save, "Select * From city where ID<>2");
             string name = null, influence = null, leader = null;
             using (var main = TestSave.Open(save))
             {
@@ -27,8 +27,8 @@ namespace HuaXiaHongTuSaveSoft.Tests
                 Assert.Equal("2:南郑", TestSave.Find<ComboBox>(main, "cb_City").Text);
             }
             Assert.Equal(new[] { "汉中", "蜀", "3:赵云" }, new[] { name, influence, leader });
-            Assert.Equal("南郑|蜀之门户|2|3|30000|55|8000", TestSave.Query(save, "Select Name,Introduction,InfluenceID,LeaderID,Area,Tax,NormalSoldier From city where ID=2"));
-            Assert.Equal(others, TestSave.Query(save, "Select group_concat(Name||Tax||InfluenceID||LeaderID) From city where ID<>2"));
+            Assert.Equal("2|南郑|蜀之门户|2|3|30000|300000|55|8000|200|20000|60|40|80|50|20|60|20|10|10|5|0|10|20|30|20|10|90|600|500|400", TestSave.Query(save, "Select * From city where ID=2"));
+            Assert.Equal(others, TestSave.Query(save, "Select * From city where ID<>2"));
         }
 
         [Fact]

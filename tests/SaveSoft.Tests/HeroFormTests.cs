@@ -10,7 +10,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
         public void EditingAHeroWritesItsRow()
         {
             string save = TestSave.Create();
-            string others = TestSave.Query(save, "Select group_concat(Sex||InfluenceID||Position||Power) From hero where ID<>3");
+            string others = TestSave.Query(save, "Select * From hero where ID<>3");
             string[] shown = null, places = null;
             using (var main = TestSave.Open(save))
             {
@@ -29,8 +29,8 @@ namespace HuaXiaHongTuSaveSoft.Tests
             }
             Assert.Equal(new[] { "男", "常山", "蜀", "汉中", "140" }, shown);
             Assert.Equal(new[] { "涿郡", "琅琊", "常山", "沛国", "陈留", "巨鹿" }, places);
-            Assert.Equal("子龙|女|常山|2|3|99|100|一身是胆", TestSave.Query(save, "Select Name3,Sex,Place,InfluenceID,Position,Power,Credit,Introduction From hero where ID=3"));
-            Assert.Equal(others, TestSave.Query(save, "Select group_concat(Sex||InfluenceID||Position||Power) From hero where ID<>3"));
+            Assert.Equal("3|赵|云|子龙|168|229|女|常山|2|100|99|80|60|100|100|30|70|12000|110|130|80|120|40|60|70|10|一身是胆|3", TestSave.Query(save, "Select * From hero where ID=3"));
+            Assert.Equal(others, TestSave.Query(save, "Select * From hero where ID<>3"));
         }
 
         [Fact]

@@ -5,13 +5,13 @@ namespace HuaXiaHongTuSaveSoft.Tests
 {
     public class InfluenceFormTests
     {
-        const string Row = "Select InfluenceName,LeaderName,Counsellor,Money,Food,TextColor,Color,Famous From Influence where ID=";
+        const string Row = "Select * From Influence where ID=";
 
         [Fact]
         public void EditingAFactionWritesItsRow()
         {
             string save = TestSave.Create();
-            string others = TestSave.Query(save, "Select group_concat(LeaderName||Counsellor||Money||Famous) From Influence where ID<>1");
+            string others = TestSave.Query(save, "Select * From Influence where ID<>1");
             string leader = null, counsellor = null;
             using (var main = TestSave.Open(save))
             {
@@ -26,8 +26,8 @@ namespace HuaXiaHongTuSaveSoft.Tests
                 });
             }
             Assert.Equal(new[] { "1:刘备", "2:诸葛亮" }, new[] { leader, counsellor });
-            Assert.Equal("蜀|3|2|6000|8000|FF0000|00FF00|350", TestSave.Query(save, Row + 1));
-            Assert.Equal(others, TestSave.Query(save, "Select group_concat(LeaderName||Counsellor||Money||Famous) From Influence where ID<>1"));
+            Assert.Equal("1|蜀|3|2|6000|8000|FF0000|00FF00|350", TestSave.Query(save, Row + 1));
+            Assert.Equal(others, TestSave.Query(save, "Select * From Influence where ID<>1"));
         }
 
         [Fact]

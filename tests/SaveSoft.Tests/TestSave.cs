@@ -24,7 +24,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
         }
 
         /// <summary>
-        /// 执行sql，返回第一行各列的文本，以“|”相连
+        /// 执行sql，返回各行，列以“|”相连，行以换行相连
         /// </summary>
         public static string Query(string path, string sql)
         {
@@ -36,8 +36,12 @@ namespace HuaXiaHongTuSaveSoft.Tests
                     command.CommandText = sql;
                     using (var reader = command.ExecuteReader())
                     {
-                        if (!reader.Read()) return null;
-                        return string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => reader[i].ToString()));
+                        var rows = new System.Collections.Generic.List<string>();
+                        while (reader.Read())
+                        {
+                            rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => reader[i].ToString())));
+                        }
+                        return string.Join("\n", rows);
                     }
                 }
             }
