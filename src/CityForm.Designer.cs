@@ -540,7 +540,7 @@ namespace HuaXiaHongTuSaveSoft
             this.label_City_MinZhong.Name = "label_City_MinZhong";
             this.label_City_MinZhong.Size = new System.Drawing.Size(54, 20);
             this.label_City_MinZhong.TabIndex = 45;
-            this.label_City_MinZhong.Text = "民生：";
+            this.label_City_MinZhong.Text = "民众：";
             // 
             // tb_City_YiXue
             // 

@@ -57,7 +57,7 @@ namespace HuaXiaHongTuSaveSoft {
 
         //先判断是有军师还是没有军师
         if (InfluenceValue.Original_Counsellor != "0") {
-          Leader_CounsellorData(); //君主和军师使用一样的数据，只是显示方式不同而已。
+          if (InfluenceValue.Original_LeaderName == "0") Leader_CounsellorData(); //两个列表一次填好，有君主时上面已经填过，这里不再重复
         } else {
           cb_Influence_Counsellor.Items.Insert(0, "无"); //没有军师给空
           cb_Influence_Counsellor.SelectedIndex = 0;

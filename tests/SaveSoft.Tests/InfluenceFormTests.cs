@@ -13,11 +13,13 @@ namespace HuaXiaHongTuSaveSoft.Tests
             string save = TestSave.Create();
             string others = TestSave.Query(save, "Select * From Influence where ID<>1");
             string leader = null, counsellor = null;
+            string[] leaders = null;
             using (var main = TestSave.Open(save))
             {
                 TestSave.OnDialog<InfluenceForm>(TestSave.Find<Button>(main, "btn_Influence"), influence =>
                 {
                     leader = TestSave.Find<ComboBox>(influence, "cb_Influence_Leader").Text;
+                    leaders = TestSave.Items(influence, "cb_Influence_Leader");
                     counsellor = TestSave.Find<ComboBox>(influence, "cb_Influence_Counsellor").Text;
                     TestSave.Find<ComboBox>(influence, "cb_Influence_Leader").Text = "3:赵云";
                     TestSave.Find<TextBox>(influence, "tb_Influence_Money").Text = "6000";
@@ -26,6 +28,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
                 });
             }
             Assert.Equal(new[] { "1:刘备", "2:诸葛亮" }, new[] { leader, counsellor });
+            Assert.Equal(new[] { "1:刘备", "2:诸葛亮", "3:赵云", "4:曹操", "5:蔡琰", "6:张角" }, leaders);
             Assert.Equal("1|蜀|3|2|6000|8000|FF0000|00FF00|350", TestSave.Query(save, Row + 1));
             Assert.Equal(others, TestSave.Query(save, "Select * From Influence where ID<>1"));
         }
