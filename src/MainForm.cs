@@ -64,10 +64,8 @@ namespace HuaXiaHongTuSaveSoft
                 ModValue.Revised_StoryName = tb_StoryName.Text;
                 ModValue.Revised_GameRound = tb_GameRound.Text;
                 ModValue.Revised_SaveTime = tb_SaveTime.Text;
-                string sqliteConnectionString = @"Data Source= " + Config.ModFilePath + ";" + "Pooling=true;FailIfMissing=false";
-                using (SQLiteConnection connection = new SQLiteConnection(sqliteConnectionString))
+                using (SQLiteConnection connection = OpenConnection())
                 {
-                    connection.Open();
                     using (SQLiteCommand command = connection.CreateCommand())
                     {
                         command.CommandText = "Update info Set StoryName= @StoryName,GameRound= @GameRound,SaveTime= @SaveTime";//sql语句
@@ -253,6 +251,16 @@ namespace HuaXiaHongTuSaveSoft
         }
 
         /// <summary>
+        /// 打开当前存档的连接，每次调用一个连接
+        /// </summary>
+        private static SQLiteConnection OpenConnection()
+        {
+            SQLiteConnection connection = new SQLiteConnection(@"Data Source= " + Config.ModFilePath + ";" + "Pooling=true;FailIfMissing=false");
+            connection.Open();
+            return connection;
+        }
+
+        /// <summary>
         /// 逐行读取存档
         /// </summary>
         /// <param name="sql">sql语句，可带参数@ID</param>
@@ -260,10 +268,8 @@ namespace HuaXiaHongTuSaveSoft
         /// <param name="read">每行执行</param>
         private static void ReadRows(string sql, string id, Action<SQLiteDataReader> read)
         {
-            string sqliteConnectionString = @"Data Source= " + Config.ModFilePath + ";" + "Pooling=true;FailIfMissing=false";
-            using (SQLiteConnection connection = new SQLiteConnection(sqliteConnectionString))
+            using (SQLiteConnection connection = OpenConnection())
             {
-                connection.Open();
                 using (SQLiteCommand command = connection.CreateCommand())
                 {
                     command.CommandText = sql;//sql语句
@@ -288,10 +294,8 @@ namespace HuaXiaHongTuSaveSoft
         /// <param name="value">新值</param>
         private static void UpdateValue(string table, string column, string id, string value)
         {
-            string sqliteConnectionString = @"Data Source= " + Config.ModFilePath + ";" + "Pooling=true;FailIfMissing=false";
-            using (SQLiteConnection connection = new SQLiteConnection(sqliteConnectionString))
+            using (SQLiteConnection connection = OpenConnection())
             {
-                connection.Open();
                 using (SQLiteCommand command = connection.CreateCommand())
                 {
                     command.CommandText = "Update " + table + " Set " + column + "= @Value where ID= @ID";//sql语句
