@@ -222,7 +222,7 @@ namespace HuaXiaHongTuSaveSoft
                                 // being the text before the first colon.
                                 cb_City_Leader.Items.Add(read["ID"].ToString() + ":" + read["FamilyName"].ToString() + read["Name"].ToString());
 
-                                cb_City_Leader.Text = read["ID"].ToString() + ":" + GetCityData.InfluenceLeaderID(CityValue.Original_LeaderID);
+                                cb_City_Leader.Text = CityValue.Original_LeaderID + ":" + GetCityData.InfluenceLeaderID(CityValue.Original_LeaderID);
                             }
                         }
                     }

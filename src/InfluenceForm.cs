@@ -102,10 +102,10 @@ namespace HuaXiaHongTuSaveSoft {
                 // btn_Ok_Click splits on ':' to get the ID back, so the format and that split must
                 // change together.
                 cb_Influence_Leader.Items.Add(sqlite_datareader["ID"] + ":" + sqlite_datareader["FamilyName"] + sqlite_datareader["Name"]); //添加武将名字
-                cb_Influence_Leader.Text = sqlite_datareader["ID"] + ":" + GetCityData.InfluenceLeaderID(InfluenceValue.Original_LeaderName);　//显示君主名字
+                cb_Influence_Leader.Text = InfluenceValue.Original_LeaderName + ":" + GetCityData.InfluenceLeaderID(InfluenceValue.Original_LeaderName);　//显示君主名字
 
                 cb_Influence_Counsellor.Items.Add(sqlite_datareader["ID"] + ":" + sqlite_datareader["FamilyName"] + sqlite_datareader["Name"]);  //添加武将名字
-                cb_Influence_Counsellor.Text = sqlite_datareader["ID"] + ":" + GetCityData.InfluenceLeaderID(InfluenceValue.Original_Counsellor); //显示军师名字
+                cb_Influence_Counsellor.Text = InfluenceValue.Original_Counsellor + ":" + GetCityData.InfluenceLeaderID(InfluenceValue.Original_Counsellor); //显示军师名字
               }
             }
           }

@@ -9,6 +9,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
         public void EditingACityWritesItsRow()
         {
             string save = TestSave.Create();
+            TestSave.Query(save, "Insert Into hero (ID,FamilyName,Name) Values (7,'赵','云')"); //同名武将不能顶替太守
             string others = TestSave.Query(save, "Select * From city where ID<>2");
             string name = null, influence = null, leader = null;
             using (var main = TestSave.Open(save))

@@ -11,6 +11,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
         public void EditingAFactionWritesItsRow()
         {
             string save = TestSave.Create();
+            TestSave.Query(save, "Insert Into hero (ID,FamilyName,Name) Values (7,'刘','备'),(8,'诸葛','亮')"); //同名武将不能顶替君主、军师
             string others = TestSave.Query(save, "Select * From Influence where ID<>1");
             string leader = null, counsellor = null;
             string[] leaders = null;
@@ -28,7 +29,7 @@ namespace HuaXiaHongTuSaveSoft.Tests
                 });
             }
             Assert.Equal(new[] { "1:刘备", "2:诸葛亮" }, new[] { leader, counsellor });
-            Assert.Equal(new[] { "1:刘备", "2:诸葛亮", "3:赵云", "4:曹操", "5:蔡琰", "6:张角" }, leaders);
+            Assert.Equal(new[] { "1:刘备", "2:诸葛亮", "3:赵云", "4:曹操", "5:蔡琰", "6:张角", "7:刘备", "8:诸葛亮" }, leaders);
             Assert.Equal("1|蜀|3|2|6000|8000|FF0000|00FF00|350", TestSave.Query(save, Row + 1));
             Assert.Equal(others, TestSave.Query(save, "Select * From Influence where ID<>1"));
         }
