@@ -670,7 +670,7 @@ namespace HuaXiaHongTuSaveSoft
             // tb_City_Introduction
             // 
             this.tb_City_Introduction.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tb_City_Introduction.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.tb_City_Introduction.ImeMode = System.Windows.Forms.ImeMode.On;
             this.tb_City_Introduction.Location = new System.Drawing.Point(85, 516);
             this.tb_City_Introduction.Multiline = true;
             this.tb_City_Introduction.Name = "tb_City_Introduction";
