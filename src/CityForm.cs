@@ -45,9 +45,9 @@ namespace HuaXiaHongTuSaveSoft
         /// <summary>
         /// The pattern is anchored at both ends, so the whole text must be digits. [0-9] accepts
         /// only ASCII digits, so a minus sign or full-width digits fail the match and clear the
-        /// box. The empty string also matches.
+        /// box. The empty string also matches. At most 9 digits, so int.Parse cannot overflow.
         /// </summary>
-        private string pattern = @"^[0-9]*$"; // 正则表达式 只有数字
+        private string pattern = @"^[0-9]{0,9}$"; // 正则表达式 只有数字，最多9位
                                               /// <summary>
         /// 初始化
         /// </summary>

@@ -294,11 +294,11 @@ namespace HuaXiaHongTuSaveSoft
             {
                 Match match = Regex.Match(tb_Control.Text, pattern);
                 // Clear() raises TextChanged again with "". That passes the regex, but
-                // int.Parse("") throws and the empty catch swallows it, so the re-entry ends after
+                // long.Parse("") throws and the empty catch swallows it, so the re-entry ends after
                 // one pass and the box stays empty. The whole text is dropped, not just the last
                 // key: typing 1, 5, 1 gives "151", which is over 150, and empties the box, while
                 // "150" stays.
-                if (!(match.Success && int.Parse(tb_Control.Text) <= 150))//非数字，或者输入的数值大于150，则将该框内容清空
+                if (!(match.Success && long.Parse(tb_Control.Text) <= 150))//非数字，或者输入的数值大于150，则将该框内容清空
                 {
                     tb_Control.Clear();
                 }
@@ -314,7 +314,7 @@ namespace HuaXiaHongTuSaveSoft
             try
             {
                 Match match = Regex.Match(tb_Power.Text, pattern);
-                if (!(match.Success && int.Parse(tb_Power.Text) <= 150))
+                if (!(match.Success && long.Parse(tb_Power.Text) <= 150))
                 {
                     tb_Power.Clear();
                 }
@@ -330,7 +330,7 @@ namespace HuaXiaHongTuSaveSoft
             try
             {
                 Match match = Regex.Match(tb_Intelligence.Text, pattern);
-                if (!(match.Success && int.Parse(tb_Intelligence.Text) <= 150))
+                if (!(match.Success && long.Parse(tb_Intelligence.Text) <= 150))
                 {
                     tb_Intelligence.Clear();
                 }
@@ -346,7 +346,7 @@ namespace HuaXiaHongTuSaveSoft
             try
             {
                 Match match = Regex.Match(tb_Knowledge.Text, pattern);
-                if (!(match.Success && int.Parse(tb_Knowledge.Text) <= 150))
+                if (!(match.Success && long.Parse(tb_Knowledge.Text) <= 150))
                 {
                     tb_Knowledge.Clear();
                 }
