@@ -210,6 +210,7 @@ namespace HuaXiaHongTuSaveSoft {
         Match mch = Regex.Match(tb_Influence_TextColor.Text, @"^[a-zA-Z0-9]+$");//生成正则表达式对象mch，指定对tb_Influence_TextColor内容进行判断
         if (mch.Success == false) {
           strID = tb_Influence_TextColor.Text;//读取文本框中内容
+          tb_Influence_TextColor.Text = Regex.Replace(strID, "[^a-zA-Z0-9]", ""); //去掉非字母数字的字符
           //输入光标定位到最后
           tb_Influence_TextColor.SelectionStart = tb_Influence_TextColor.Text.Length;
         } else {
@@ -227,6 +228,7 @@ namespace HuaXiaHongTuSaveSoft {
         Match mch = Regex.Match(tb_Influence_Color.Text, @"^[a-zA-Z0-9]+$");//生成正则表达式对象mch，指定对tb_Influence_Color内容进行判断
         if (mch.Success == false) {
           strID = tb_Influence_Color.Text;//读取文本框中内容
+          tb_Influence_Color.Text = Regex.Replace(strID, "[^a-zA-Z0-9]", ""); //去掉非字母数字的字符
           //输入光标定位到最后
           tb_Influence_Color.SelectionStart = tb_Influence_Color.Text.Length;
         } else {
